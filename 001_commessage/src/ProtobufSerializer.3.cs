@@ -13,7 +13,7 @@ namespace com.message
     /// Write must use the same field numbers and wire types as the matching Read, or the other side
     /// misreads the field.
     /// </summary>
-    public sealed class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static global::DotaMsgData.PlayerLoginInfoGet Read(global::DotaMsgData.PlayerLoginInfoGet value, global::ProtoBuf.ProtoReader source)
         {
@@ -337,7 +337,7 @@ namespace com.message
             // Integer fields are written even when they are zero. ID = 0 still costs two bytes:
             // the header (1 << 3) | 0 = 0x08, then 0x00.
             int num1 = value.ID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
             string local1 = value.Scene;
             // A null string is left out entirely, and the reader keeps whatever its instance
@@ -662,7 +662,7 @@ namespace com.message
             // ret is written even when it is 0. A negative value such as -1 is sign-extended to 64
             // bits as a varint and takes ten bytes.
             int num1 = value.ret;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
             string local1 = value.detail;
             if (local1 != null)
@@ -798,12 +798,12 @@ namespace com.message
                 TypeModel.ThrowUnexpectedSubtype(typeof(DotaMsgData.Register_Res), t);
 
             int num1 = value.ret;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num1, dest);
             // Both integer fields are always written. With detail null and no extension data, a
             // zero ret and msgCode encode as the four bytes 08 00 10 00.
             int num2 = value.msgCode;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
             string local1 = value.detail;
             if (local1 != null)

@@ -766,7 +766,7 @@ namespace com.message
         /// came from GetKeyImpl for that same type, and a mismatch throws an InvalidCastException.
         /// A key with no case writes nothing and raises no error.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             switch(key)
             {

@@ -74,7 +74,7 @@ namespace com.message
         /// existing instance to read into. Each cast assumes the value is either null or of the
         /// type mapped to that key; any other type throws InvalidCastException.
         /// </summary>
-        protected internal object Deserialize(int key, object value, ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoReader source)
         {
             switch (key)
             {
