@@ -54,13 +54,6 @@ namespace Tests
             return text.Append(" }").ToString();
         }
 
-        public static byte[] Write(object msg)
-        {
-            var stream = new MemoryStream();
-            new ProtobufSerializer().Serialize(stream, msg);
-            return stream.ToArray();
-        }
-
         public static object Read(byte[] bytes, Type type, object into = null)
         {
             return new ProtobufSerializer().Deserialize(new MemoryStream(bytes), into, type);

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using com.message;
+using CytaTia.Data;
 using DotaMsgData;
 using DotaMsgID;
 using ProtoBuf;
@@ -31,7 +32,7 @@ namespace Tests
         {
             object msg = Fill(type);
 
-            object back = Read(Write(msg), type);
+            object back = Read(Serialization.Serialize(msg), type);
 
             Assert.IsType(type, back);
             Assert.Equal(Dump(msg), Dump(back));
@@ -40,7 +41,7 @@ namespace Tests
         [Fact]
         public void LoginRequestHasTheExpectedBytes()
         {
-            Assert.Equal(Hex("0A 03 31 33 38 12 02 70 77"), Write(new Login_Req { PhoneGet = "138", Pass = "pw" }));
+            Assert.Equal(Hex("0A 03 31 33 38 12 02 70 77"), Serialization.Serialize(new Login_Req { PhoneGet = "138", Pass = "pw" }));
         }
 
         [Fact]
@@ -48,16 +49,16 @@ namespace Tests
         {
             foreach (MSGID id in Enum.GetValues(typeof(MSGID)))
             {
-                Assert.Equal(id, Read(Write(id), typeof(MSGID)));
+                Assert.Equal(id, Read(Serialization.Serialize(id), typeof(MSGID)));
             }
-            Assert.Equal(Hex("08 DB 04"), Write(MSGID.MSGID_REQLOGIN));
+            Assert.Equal(Hex("08 DB 04"), Serialization.Serialize(MSGID.MSGID_REQLOGIN));
         }
 
         [Fact]
         public void UnknownMessageIdThrows()
         {
             Assert.Throws<ProtoException>(() => Read(Hex("08 BC 05"), typeof(MSGID)));
-            Assert.Throws<ProtoException>(() => Write((MSGID)700));
+            Assert.Throws<ProtoException>(() => Serialization.Serialize((MSGID)700));
         }
 
         [Fact]
@@ -75,9 +76,9 @@ namespace Tests
         [Fact]
         public void NullStringIsLeftOffWhileEmptyStringAndZeroNumbersAreWritten()
         {
-            Assert.Empty(Write(new AddChild()));
-            Assert.Equal(Hex("0A 00"), Write(new AddChild { ChildName = "" }));
-            Assert.Equal(Hex("08 00 10 00"), Write(new Register_Res()));
+            Assert.Empty(Serialization.Serialize(new AddChild()));
+            Assert.Equal(Hex("0A 00"), Serialization.Serialize(new AddChild { ChildName = "" }));
+            Assert.Equal(Hex("08 00 10 00"), Serialization.Serialize(new Register_Res()));
         }
 
         [Fact]
@@ -88,7 +89,7 @@ namespace Tests
             var msg = (AddChild)Read(fromNewerPeer, typeof(AddChild));
 
             Assert.Equal("a", msg.ChildName);
-            Assert.Equal(fromNewerPeer, Write(msg));
+            Assert.Equal(fromNewerPeer, Serialization.Serialize(msg));
         }
 
         [Fact]
@@ -99,7 +100,7 @@ namespace Tests
             var incoming = new Res_Login { ret = 1, playerLoginInfoGet = new PlayerLoginInfoGet { PhoneNum = "138" } };
             incoming.playerLoginInfoGet.childs.Add(new ChildInfoGet { PlayerName = "second" });
 
-            var merged = (Res_Login)Read(Write(incoming), typeof(Res_Login), into);
+            var merged = (Res_Login)Read(Serialization.Serialize(incoming), typeof(Res_Login), into);
 
             Assert.Same(into, merged);
             Assert.Equal(1, merged.ret);
@@ -112,7 +113,7 @@ namespace Tests
         [Fact]
         public void UnregisteredTypeCannotBeWritten()
         {
-            Assert.Throws<InvalidOperationException>(() => Write(new NotAMessage { Name = "x" }));
+            Assert.Throws<InvalidOperationException>(() => Serialization.Serialize(new NotAMessage { Name = "x" }));
         }
 
         [Fact]
