@@ -7,8 +7,8 @@ using com.message;
 namespace com.message {
     public sealed partial class ProtobufSerializer : TypeModel {
         /// <summary>
-        /// Lookup table from message type to an int key. Its contents and readers are not in this
-        /// file, so nothing here depends on its values.
+        /// Lookup table from message type to an int key. The static constructor in
+        /// ProtobufSerializer.KnownTypes-Deserialize.cs fills it, and GetKeyImpl reads it.
         /// </summary>
         static readonly Dictionary<Type, int> knownTypes;
 
