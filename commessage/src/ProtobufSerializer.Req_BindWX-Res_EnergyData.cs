@@ -90,7 +90,7 @@ namespace com.message
 		/// Writes Req_ChangeFamilyName as field 1 familyid and field 2 nameget. These numbers must
 		/// match the Read below, or the two sides will put values into the wrong members.
 		/// </summary>
-		private static void Write(Req_ChangeFamilyName value, ProtoWriter source)
+		private static void Write(Req_ChangeFamilyName value, ProtoWriter dest)
 		{
 			// This serializer handles only this exact type. A derived instance throws rather than
 			// losing its extra members without warning.
@@ -103,18 +103,18 @@ namespace com.message
 			// member's default. An empty string is still written, as a zero-length field.
 			if (familyid != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(familyid, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(familyid, dest);
 			}
 			string nameget = value.nameget;
 			if (nameget != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-				ProtoWriter.WriteString(nameget, source);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(nameget, dest);
 			}
 			// Extension data captured by Read is written after the known fields, so fields this
 			// code does not recognise go back out unchanged.
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		private static Req_ChangeFamilyName Read(Req_ChangeFamilyName value, ProtoReader source)
@@ -182,7 +182,7 @@ namespace com.message
 		/// Writes Req_ChangPass as fields 1 roleID, 2 oldPass and 3 NewPass, each left out when
 		/// null.
 		/// </summary>
-		private static void Write(Req_ChangPass value, ProtoWriter source)
+		private static void Write(Req_ChangPass value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_ChangPass))
 			{
@@ -191,22 +191,22 @@ namespace com.message
 			string roleID = value.roleID;
 			if (roleID != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(roleID, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(roleID, dest);
 			}
 			string oldPass = value.oldPass;
 			if (oldPass != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-				ProtoWriter.WriteString(oldPass, source);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(oldPass, dest);
 			}
 			string newPass = value.NewPass;
 			if (newPass != null)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.String, source);
-				ProtoWriter.WriteString(newPass, source);
+				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+				ProtoWriter.WriteString(newPass, dest);
 			}
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		/// <summary>
@@ -294,7 +294,7 @@ namespace com.message
 		/// <summary>
 		/// Writes Req_ChangRole as field 1 roleID and field 2 roleHead.
 		/// </summary>
-		private static void Write(Req_ChangRole value, ProtoWriter source)
+		private static void Write(Req_ChangRole value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_ChangRole))
 			{
@@ -303,16 +303,16 @@ namespace com.message
 			string roleID = value.roleID;
 			if (roleID != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(roleID, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(roleID, dest);
 			}
 			string roleHead = value.roleHead;
 			if (roleHead != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-				ProtoWriter.WriteString(roleHead, source);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(roleHead, dest);
 			}
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		private static Req_ChangRole Read(Req_ChangRole value, ProtoReader source)
@@ -380,7 +380,7 @@ namespace com.message
 		/// Writes Req_CharactorSetSure as field 1 userid and field 2 DeviceId. The wire numbers are
 		/// fixed even though the member names differ in case.
 		/// </summary>
-		private static void Write(Req_CharactorSetSure value, ProtoWriter source)
+		private static void Write(Req_CharactorSetSure value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_CharactorSetSure))
 			{
@@ -389,16 +389,16 @@ namespace com.message
 			string userid = value.userid;
 			if (userid != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(userid, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(userid, dest);
 			}
 			string deviceId = value.DeviceId;
 			if (deviceId != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-				ProtoWriter.WriteString(deviceId, source);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(deviceId, dest);
 			}
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		private static Req_CharactorSetSure Read(Req_CharactorSetSure value, ProtoReader source)
@@ -466,7 +466,7 @@ namespace com.message
 		/// Writes Req_EnergyData as a single field 1, userID. Everything else comes from extension
 		/// data.
 		/// </summary>
-		private static void Write(Req_EnergyData value, ProtoWriter source)
+		private static void Write(Req_EnergyData value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_EnergyData))
 			{
@@ -475,10 +475,10 @@ namespace com.message
 			string userID = value.userID;
 			if (userID != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(userID, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(userID, dest);
 			}
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		/// <summary>
@@ -533,7 +533,7 @@ namespace com.message
 		/// Writes Req_EnergyDataSet. Fields 2 to 6 are value types and are always written, even
 		/// when zero or false, so the receiver always gets explicit values for them.
 		/// </summary>
-		private static void Write(Req_EnergyDataSet value, ProtoWriter source)
+		private static void Write(Req_EnergyDataSet value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_EnergyDataSet))
 			{
@@ -542,28 +542,28 @@ namespace com.message
 			string userID = value.userID;
 			if (userID != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(userID, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(userID, dest);
 			}
 			// int values use varint encoding. Small non-negative numbers take one byte (for
 			// example, 5 is encoded as 0x05), but any negative value takes ten bytes, because it
 			// is sign-extended to 64 bits.
 			int serial = value.serial;
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-			ProtoWriter.WriteInt32(serial, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(serial, dest);
 			int childSerial = value.childSerial;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-			ProtoWriter.WriteInt32(childSerial, source);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(childSerial, dest);
 			bool isDelete = value.isDelete;
-			ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
-			ProtoWriter.WriteBoolean(isDelete, source);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+			ProtoWriter.WriteBoolean(isDelete, dest);
 			int levelLoad = value.LevelLoad;
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, source);
-			ProtoWriter.WriteInt32(levelLoad, source);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(levelLoad, dest);
 			int rYX = value.RYX;
-			ProtoWriter.WriteFieldHeader(6, WireType.Variant, source);
-			ProtoWriter.WriteInt32(rYX, source);
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(rYX, dest);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		/// <summary>
@@ -679,7 +679,7 @@ namespace com.message
 		/// <summary>
 		/// Writes Req_FamilyInfo as a single field 1, userid.
 		/// </summary>
-		private static void Write(Req_FamilyInfo value, ProtoWriter source)
+		private static void Write(Req_FamilyInfo value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_FamilyInfo))
 			{
@@ -688,10 +688,10 @@ namespace com.message
 			string userid = value.userid;
 			if (userid != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(userid, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(userid, dest);
 			}
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		private static Req_FamilyInfo Read(Req_FamilyInfo value, ProtoReader source)
@@ -742,7 +742,7 @@ namespace com.message
 		/// Writes Req_LoadLandLevel as field 1 userID, followed by serial and childSerial as fields
 		/// 2 and 3. The two int fields are always written.
 		/// </summary>
-		private static void Write(Req_LoadLandLevel value, ProtoWriter source)
+		private static void Write(Req_LoadLandLevel value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_LoadLandLevel))
 			{
@@ -751,16 +751,16 @@ namespace com.message
 			string userID = value.userID;
 			if (userID != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(userID, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(userID, dest);
 			}
 			int serial = value.serial;
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-			ProtoWriter.WriteInt32(serial, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(serial, dest);
 			int childSerial = value.childSerial;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
-			ProtoWriter.WriteInt32(childSerial, source);
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(childSerial, dest);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		/// <summary>
@@ -839,7 +839,7 @@ namespace com.message
 		/// Writes Req_SetTim as field 1 userid and field 2, a nested Set_Time message. Field 2 is
 		/// left out when settime is null.
 		/// </summary>
-		private static void Write(Req_SetTim value, ProtoWriter source)
+		private static void Write(Req_SetTim value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_SetTim))
 			{
@@ -848,22 +848,22 @@ namespace com.message
 			string userid = value.userid;
 			if (userid != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(userid, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(userid, dest);
 			}
 			Set_Time settime = value.settime;
 			if (settime != null)
 			{
 				// A nested message uses the length-prefixed wire type, which is why the header
 				// says String.
-				ProtoWriter.WriteFieldHeader(2, WireType.String, source);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				// StartSubItem and EndSubItem must pair around the nested Write. The token is what
 				// lets the length prefix be filled in once the nested content is known.
-				SubItemToken key = ProtoWriter.StartSubItem(settime, source);
-				ProtobufSerializer.Write(settime, source);
-				ProtoWriter.EndSubItem(key, source);
+				SubItemToken key = ProtoWriter.StartSubItem(settime, dest);
+				ProtobufSerializer.Write(settime, dest);
+				ProtoWriter.EndSubItem(key, dest);
 			}
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		private static Req_SetTim Read(Req_SetTim value, ProtoReader source)
@@ -944,7 +944,7 @@ namespace com.message
 		/// <summary>
 		/// Writes Req_UserAPI as field 1 IDGet and field 2 PassGet, each left out when null.
 		/// </summary>
-		private static void Write(Req_UserAPI value, ProtoWriter source)
+		private static void Write(Req_UserAPI value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Req_UserAPI))
 			{
@@ -953,16 +953,16 @@ namespace com.message
 			string iDGet = value.IDGet;
 			if (iDGet != null)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, source);
-				ProtoWriter.WriteString(iDGet, source);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(iDGet, dest);
 			}
 			string passGet = value.PassGet;
 			if (passGet != null)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.String, source);
-				ProtoWriter.WriteString(passGet, source);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(passGet, dest);
 			}
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		/// <summary>
@@ -1034,7 +1034,7 @@ namespace com.message
 		/// Req_EnergyDataSet, where they are fields 2 and 3. The numbers cannot be shared between
 		/// these types.
 		/// </summary>
-		private static void Write(Res_EnergyData value, ProtoWriter source)
+		private static void Write(Res_EnergyData value, ProtoWriter dest)
 		{
 			if (((object)value).GetType() != typeof(Res_EnergyData))
 			{
@@ -1043,12 +1043,12 @@ namespace com.message
 			// Both ints are always written, so a value of 0 is sent explicitly and is not left
 			// out.
 			int serial = value.serial;
-			ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
-			ProtoWriter.WriteInt32(serial, source);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(serial, dest);
 			int childSerial = value.childSerial;
-			ProtoWriter.WriteFieldHeader(2, WireType.Variant, source);
-			ProtoWriter.WriteInt32(childSerial, source);
-			ProtoWriter.AppendExtensionData(value, source);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+			ProtoWriter.WriteInt32(childSerial, dest);
+			ProtoWriter.AppendExtensionData(value, dest);
 		}
 
 		/// <summary>
