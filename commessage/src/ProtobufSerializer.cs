@@ -231,7 +231,7 @@ namespace com.message {
                             ProtoReader.NoteObject(arlData, reader);
                             item = arlData;
                         }
-                        (item).ID = reader.ReadInt32();
+                        item.ID = reader.ReadInt32();
                         continue;
                     case 2:
                         if (item == null) {
@@ -242,7 +242,7 @@ namespace com.message {
                         {
                             string text = reader.ReadString();
                             if (text != null) {
-                                (item).ABABPath = text;
+                                item.ABABPath = text;
                             }
                             continue;
                         }
@@ -253,9 +253,9 @@ namespace com.message {
                             item = arlData3;
                         }
                         {
-                            string text2 = reader.ReadString();
-                            if (text2 != null) {
-                                (item).ImageSmall = text2;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.ImageSmall = text;
                             }
                             continue;
                         }
@@ -266,9 +266,9 @@ namespace com.message {
                             item = arlData4;
                         }
                         {
-                            string text3 = reader.ReadString();
-                            if (text3 != null) {
-                                (item).ImageBigAR = text3;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.ImageBigAR = text;
                             }
                             continue;
                         }
@@ -279,9 +279,9 @@ namespace com.message {
                             item = arlData5;
                         }
                         {
-                            string text4 = reader.ReadString();
-                            if (text4 != null) {
-                                (item).ImageBig = text4;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.ImageBig = text;
                             }
                             continue;
                         }
@@ -292,9 +292,9 @@ namespace com.message {
                             item = arlData6;
                         }
                         {
-                            string text5 = reader.ReadString();
-                            if (text5 != null) {
-                                (item).ChildSerilName = text5;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.ChildSerilName = text;
                             }
                             continue;
                         }
@@ -305,9 +305,9 @@ namespace com.message {
                             item = arlData7;
                         }
                         {
-                            string text6 = reader.ReadString();
-                            if (text6 != null) {
-                                (item).Scence = text6;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.Scence = text;
                             }
                             continue;
                         }
@@ -409,7 +409,7 @@ namespace com.message {
                         }
                         text = reader.ReadString();
                         if (text != null) {
-                            (item).PlayerName = text;
+                            item.PlayerName = text;
                         }
                         continue;
                     case 2:
@@ -420,7 +420,7 @@ namespace com.message {
                         }
                         text = reader.ReadString();
                         if (text != null) {
-                            (item).PhoneNum = text;
+                            item.PhoneNum = text;
                         }
                         continue;
                     case 3:
@@ -431,7 +431,7 @@ namespace com.message {
                         }
                         text = reader.ReadString();
                         if (text != null) {
-                            (item).IdGet = text;
+                            item.IdGet = text;
                         }
                         continue;
                     case 4:
@@ -442,7 +442,7 @@ namespace com.message {
                         }
                         text = reader.ReadString();
                         if (text != null) {
-                            (item).SexGet = text;
+                            item.SexGet = text;
                         }
                         continue;
                     case 5:
@@ -453,7 +453,7 @@ namespace com.message {
                         }
                         text = reader.ReadString();
                         if (text != null) {
-                            (item).headGet = text;
+                            item.headGet = text;
                         }
                         continue;
                     case 6:
@@ -462,7 +462,7 @@ namespace com.message {
                             ProtoReader.NoteObject(childInfoGet6, reader);
                             item = childInfoGet6;
                         }
-                        (item).ZHDorYYX = reader.ReadInt32();
+                        item.ZHDorYYX = reader.ReadInt32();
                         continue;
                     case 7:
                         if (item == null) {
@@ -472,7 +472,7 @@ namespace com.message {
                         }
                         text = reader.ReadString();
                         if (text != null) {
-                            (item).birthGet = text;
+                            item.birthGet = text;
                         }
                         continue;
                     // Repeated EnergyNum entries. A run of field-8 headers is read in one pass. A
@@ -484,7 +484,7 @@ namespace com.message {
                             item = childInfoGet8;
                         }
                         {
-                            List<DotaMsgData.EnergyNum> mEnergy = (item).mEnergy;
+                            List<DotaMsgData.EnergyNum> mEnergy = item.mEnergy;
                             if (mEnergy == null) {
                                 mEnergy = new List<DotaMsgData.EnergyNum>();
                             }
@@ -558,7 +558,7 @@ namespace com.message {
                             ProtoReader.NoteObject(defaultMsg, reader);
                             item = defaultMsg;
                         }
-                        (item).ret = reader.ReadInt32();
+                        item.ret = reader.ReadInt32();
                         continue;
                     case 2:
                         if (item == null) {
@@ -569,7 +569,7 @@ namespace com.message {
                         {
                             string text = reader.ReadString();
                             if (text != null) {
-                                (item).detail = text;
+                                item.detail = text;
                             }
                             continue;
                         }
@@ -649,7 +649,7 @@ namespace com.message {
                             ProtoReader.NoteObject(energyData, reader);
                             item = energyData;
                         }
-                        (item).ID = reader.ReadInt32();
+                        item.ID = reader.ReadInt32();
                         continue;
                     case 2:
                         if (item == null) {
@@ -660,7 +660,7 @@ namespace com.message {
                         {
                             string text = reader.ReadString();
                             if (text != null) {
-                                (item).ChildSerilName = text;
+                                item.ChildSerilName = text;
                             }
                             continue;
                         }
@@ -671,9 +671,9 @@ namespace com.message {
                             item = energyData3;
                         }
                         {
-                            string text2 = reader.ReadString();
-                            if (text2 != null) {
-                                (item).Scence = text2;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.Scence = text;
                             }
                             continue;
                         }
@@ -684,9 +684,9 @@ namespace com.message {
                             item = energyData4;
                         }
                         {
-                            string text3 = reader.ReadString();
-                            if (text3 != null) {
-                                (item).Image = text3;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.Image = text;
                             }
                             continue;
                         }
@@ -697,9 +697,9 @@ namespace com.message {
                             item = energyData5;
                         }
                         {
-                            string text4 = reader.ReadString();
-                            if (text4 != null) {
-                                (item).ImagePicked = text4;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.ImagePicked = text;
                             }
                             continue;
                         }
@@ -710,9 +710,9 @@ namespace com.message {
                             item = energyData6;
                         }
                         {
-                            string text5 = reader.ReadString();
-                            if (text5 != null) {
-                                (item).ImageMain = text5;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.ImageMain = text;
                             }
                             continue;
                         }
@@ -723,9 +723,9 @@ namespace com.message {
                             item = energyData7;
                         }
                         {
-                            string text6 = reader.ReadString();
-                            if (text6 != null) {
-                                (item).ABPath = text6;
+                            string text = reader.ReadString();
+                            if (text != null) {
+                                item.ABPath = text;
                             }
                             continue;
                         }
@@ -778,7 +778,7 @@ namespace com.message {
                             ProtoReader.NoteObject(energyNum, reader);
                             item = energyNum;
                         }
-                        (item).serial = reader.ReadInt32();
+                        item.serial = reader.ReadInt32();
                         continue;
                     case 2:
                         if (item == null) {
@@ -786,7 +786,7 @@ namespace com.message {
                             ProtoReader.NoteObject(energyNum2, reader);
                             item = energyNum2;
                         }
-                        (item).child = reader.ReadInt32();
+                        item.child = reader.ReadInt32();
                         continue;
                     default:
                         if (item == null) {
@@ -839,7 +839,7 @@ namespace com.message {
                         {
                             string text = reader.ReadString();
                             if (text != null) {
-                                (item).name = text;
+                                item.name = text;
                             }
                             continue;
                         }
