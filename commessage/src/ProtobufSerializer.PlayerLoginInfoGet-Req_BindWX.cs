@@ -336,23 +336,23 @@ namespace com.message
 
             // Integer fields are written even when they are zero. ID = 0 still costs two bytes:
             // the header (1 << 3) | 0 = 0x08, then 0x00.
-            int num1 = value.ID;
+            int id = value.ID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
-            string local1 = value.Scene;
+            ProtoWriter.WriteInt32(id, dest);
+            string scene = value.Scene;
             // A null string is left out entirely, and the reader keeps whatever its instance
             // already holds. Field 2 as a length-delimited string has the header (2 << 3) | 2 =
             // 0x12, followed by the UTF-8 byte length and then the bytes.
-            if (local1 != null)
+            if (scene != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(local1, dest);
+                ProtoWriter.WriteString(scene, dest);
             }
-            string local2 = value.Answer;
-            if (local2 != null)
+            string answer = value.Answer;
+            if (answer != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(local2, dest);
+                ProtoWriter.WriteString(answer, dest);
             }
             // Extension data kept by Read is appended after the known fields, so unknown fields
             // survive a read-modify-write cycle. The cast throws InvalidCastException if the type
@@ -444,53 +444,53 @@ namespace com.message
             // All eight fields are optional strings, written in ascending order from 1 to 8. Read
             // dispatches by number, so wire order does not matter to it, but each property must
             // keep the same number on both sides.
-            string local1 = value.CodeGet;
-            if (local1 != null)
+            string codeGet = value.CodeGet;
+            if (codeGet != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(local1, dest);
+                ProtoWriter.WriteString(codeGet, dest);
             }
-            string local2 = value.Name;
-            if (local2 != null)
+            string name = value.Name;
+            if (name != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(local2, dest);
+                ProtoWriter.WriteString(name, dest);
             }
-            string local3 = value.Area;
-            if (local3 != null)
+            string area = value.Area;
+            if (area != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(local3, dest);
+                ProtoWriter.WriteString(area, dest);
             }
-            string local4 = value.Pass;
-            if (local4 != null)
+            string pass = value.Pass;
+            if (pass != null)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                ProtoWriter.WriteString(local4, dest);
+                ProtoWriter.WriteString(pass, dest);
             }
-            string local5 = value.PhoneGet;
-            if (local5 != null)
+            string phoneGet = value.PhoneGet;
+            if (phoneGet != null)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                ProtoWriter.WriteString(local5, dest);
+                ProtoWriter.WriteString(phoneGet, dest);
             }
-            string local6 = value.Charactor;
-            if (local6 != null)
+            string charactor = value.Charactor;
+            if (charactor != null)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                ProtoWriter.WriteString(local6, dest);
+                ProtoWriter.WriteString(charactor, dest);
             }
-            string local7 = value.wxID;
-            if (local7 != null)
+            string wxID = value.wxID;
+            if (wxID != null)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                ProtoWriter.WriteString(local7, dest);
+                ProtoWriter.WriteString(wxID, dest);
             }
-            string local8 = value.headSet;
-            if (local8 != null)
+            string headSet = value.headSet;
+            if (headSet != null)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                ProtoWriter.WriteString(local8, dest);
+                ProtoWriter.WriteString(headSet, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)value, dest);
         }
@@ -661,14 +661,14 @@ namespace com.message
 
             // ret is written even when it is 0. A negative value such as -1 is sign-extended to 64
             // bits as a varint and takes ten bytes.
-            int num1 = value.ret;
+            int ret = value.ret;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
-            string local1 = value.detail;
-            if (local1 != null)
+            ProtoWriter.WriteInt32(ret, dest);
+            string detail = value.detail;
+            if (detail != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(local1, dest);
+                ProtoWriter.WriteString(detail, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)value, dest);
         }
@@ -737,11 +737,11 @@ namespace com.message
             if (t != typeof(DotaMsgData.Register_Req))
                 TypeModel.ThrowUnexpectedSubtype(typeof(DotaMsgData.Register_Req), t);
 
-            string local1 = value.phoneNum;
-            if (local1 != null)
+            string phoneNum = value.phoneNum;
+            if (phoneNum != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(local1, dest);
+                ProtoWriter.WriteString(phoneNum, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)value, dest);
         }
@@ -797,19 +797,19 @@ namespace com.message
             if (t != typeof(DotaMsgData.Register_Res))
                 TypeModel.ThrowUnexpectedSubtype(typeof(DotaMsgData.Register_Res), t);
 
-            int num1 = value.ret;
+            int ret = value.ret;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num1, dest);
+            ProtoWriter.WriteInt32(ret, dest);
             // Both integer fields are always written. With detail null and no extension data, a
             // zero ret and msgCode encode as the four bytes 08 00 10 00.
-            int num2 = value.msgCode;
+            int msgCode = value.msgCode;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
-            string local1 = value.detail;
-            if (local1 != null)
+            ProtoWriter.WriteInt32(msgCode, dest);
+            string detail = value.detail;
+            if (detail != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(local1, dest);
+                ProtoWriter.WriteString(detail, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)value, dest);
         }
@@ -891,63 +891,63 @@ namespace com.message
             if (t != typeof(DotaMsgData.RegisterFamily))
                 TypeModel.ThrowUnexpectedSubtype(typeof(DotaMsgData.RegisterFamily), t);
 
-            string local1 = value.ChildName;
-            if (local1 != null)
+            string childName = value.ChildName;
+            if (childName != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(local1, dest);
+                ProtoWriter.WriteString(childName, dest);
             }
-            string local2 = value.FamilyName;
-            if (local2 != null)
+            string familyName = value.FamilyName;
+            if (familyName != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(local2, dest);
+                ProtoWriter.WriteString(familyName, dest);
             }
-            string local3 = value.Sex;
-            if (local3 != null)
+            string sex = value.Sex;
+            if (sex != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(local3, dest);
+                ProtoWriter.WriteString(sex, dest);
             }
             // Birth is field 6, not 4. Numbers 4 and 5 are unused by this type, and Read keeps
             // them as extension data if they are received.
-            string local4 = value.Birth;
-            if (local4 != null)
+            string birth = value.Birth;
+            if (birth != null)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                ProtoWriter.WriteString(local4, dest);
+                ProtoWriter.WriteString(birth, dest);
             }
-            string local5 = value.HuiZhang;
-            if (local5 != null)
+            string huiZhang = value.HuiZhang;
+            if (huiZhang != null)
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                ProtoWriter.WriteString(local5, dest);
+                ProtoWriter.WriteString(huiZhang, dest);
             }
-            string local6 = value.PhoneNum;
-            if (local6 != null)
+            string phoneNum = value.PhoneNum;
+            if (phoneNum != null)
             {
                 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                ProtoWriter.WriteString(local6, dest);
+                ProtoWriter.WriteString(phoneNum, dest);
             }
-            string local7 = value.Area;
-            if (local7 != null)
+            string area = value.Area;
+            if (area != null)
             {
                 ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                ProtoWriter.WriteString(local7, dest);
+                ProtoWriter.WriteString(area, dest);
             }
-            string local8 = value.wxID;
-            if (local8 != null)
+            string wxID = value.wxID;
+            if (wxID != null)
             {
                 // The header for string field 10 is (10 << 3) | 2 = 82 (0x52), which still fits in
                 // one byte.
                 ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                ProtoWriter.WriteString(local8, dest);
+                ProtoWriter.WriteString(wxID, dest);
             }
-            string local9 = value.childHead;
-            if (local9 != null)
+            string childHead = value.childHead;
+            if (childHead != null)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                ProtoWriter.WriteString(local9, dest);
+                ProtoWriter.WriteString(childHead, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)value, dest);
         }
@@ -1134,17 +1134,17 @@ namespace com.message
 
             // Both fields are optional strings. With both null and no extension data, the message
             // encodes as zero bytes.
-            string local1 = value.WXID;
-            if (local1 != null)
+            string wxid = value.WXID;
+            if (wxid != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(local1, dest);
+                ProtoWriter.WriteString(wxid, dest);
             }
-            string local2 = value.UserID;
-            if (local2 != null)
+            string userID = value.UserID;
+            if (userID != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(local2, dest);
+                ProtoWriter.WriteString(userID, dest);
             }
             ProtoWriter.AppendExtensionData((IExtensible)value, dest);
         }
