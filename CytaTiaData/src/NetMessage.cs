@@ -81,16 +81,16 @@ namespace CytaTia.Data
                 case (uint)DotaGameCmd.DOTACMD_C_Register://601
                 case (uint)DotaGameCmd.DOTACMD_C_RegisterByCharactor://604
                 case 612:
-                    return (DotaMsgData.Register_Req)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_Req));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_Req));
                  case (uint)DotaGameCmd.DOTACMD_D_RegisterSelfActive://801
                 case (uint)DotaGameCmd.DOTACMD_D_RegisterByCharactor://804
-                    return (DotaMsgData.Register_Res)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_Res));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_Res));
                 case (uint)DotaGameCmd.DOTACMD_C_LoginByPassword://603
                 case (uint)DotaGameCmd.DOTACMD_C_BindingGame://630
                 case 637:
-                    return (DotaMsgData.Login_Req)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Login_Req));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Login_Req));
                 case (uint)DotaGameCmd.DOTACMD_D_LoginByPassword://803
-                    return (DotaMsgData.Res_Login)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_Login));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_Login));
                 case 620:
                 case (uint)DotaGameCmd.DOTACMD_D_RegisterByMobile://805
                 case (uint)DotaGameCmd.DOTACMD_D_RegisterByGuest://806
@@ -120,75 +120,75 @@ namespace CytaTia.Data
                 case 842:
                 case 846:
                 case 1008:
-                    return (DotaMsgData.DefaultMsg)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.DefaultMsg));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.DefaultMsg));
                 case (uint)DotaGameCmd.DOTACMD_C_RegisterSelfActiveData://602
                 case 605:
                 case 629:
                 case 642:
-                    return (DotaMsgData.Register_InfoReq)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_InfoReq));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_InfoReq));
                 case (uint)DotaGameCmd.DOTACMD_D_RegisterSelfActiveData://802
-                    return (DotaMsgData.Register_InfoRes)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_InfoRes));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Register_InfoRes));
 
                 case (uint)DotaGameCmd.DOTACMD_C_JoinNewFamily://606
                 case (uint)DotaGameCmd.DOTACMD_C_CreatFamily://611
-                    return (DotaMsgData.RegisterFamily)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.RegisterFamily));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.RegisterFamily));
 
                 case (uint)DotaGameCmd.DOTACMD_C_CharactorSetSure://607
                 case (uint)DotaGameCmd.DOTACMD_C_DeleteInviteSure://608
-                    return (DotaMsgData.Req_CharactorSetSure)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_CharactorSetSure));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_CharactorSetSure));
                 case (uint)DotaGameCmd.DOTACMD_C_FamilyInfo://613
                 case (uint)DotaGameCmd.DOTACMD_C_ChangeFAmilyName://616
-                    return (DotaMsgData.Req_FamilyInfo)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_FamilyInfo));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_FamilyInfo));
                 case (uint)DotaGameCmd.DOTACMD_D_FamilyInfo://813
-                    return (DotaMsgData.Res_FamilyInfo)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_FamilyInfo));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_FamilyInfo));
                 case (uint)DotaGameCmd.DOTACMD_C_UserSearch://614
                 case (uint)DotaGameCmd.DOTACMD_C_UserInvite://615
                 case 618:
-                    return (DotaMsgData.FindUserID)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.FindUserID));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.FindUserID));
 
                 case (uint)DotaGameCmd.DOTACMD_D_UserSearch://814
                 case (uint)DotaGameCmd.DOTACMD_D_UserInvite://815
-                    return (DotaMsgData.ResFindUserID)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.ResFindUserID));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.ResFindUserID));
 
                 case (uint)DotaGameCmd.DOTACMD_D_Messages://816
-                    return (DotaMsgData.Res_Messages)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_Messages));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_Messages));
                 case (uint)DotaGameCmd.DOTACMD_C_InviteSure://617
-                    return (DotaMsgData.SureInviteFamily)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.SureInviteFamily));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.SureInviteFamily));
                 case (uint)DotaGameCmd.DOTACMD_C_ModifyUser://619
                 case 621:
                 case 622:
                 case 623:
                 case 624:
                 case 627:
-                    return (DotaMsgData.Req_ChangeFamilyName)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_ChangeFamilyName));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_ChangeFamilyName));
                 case 625:
-                    return (DotaMsgData.AddChild)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.AddChild));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.AddChild));
                 case (uint)DotaGameCmd.DOTACMD_C_ChangeUserRole://626
-                    return (DotaMsgData.Req_ChangRole)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_ChangRole));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_ChangRole));
 
                 case (uint)DotaGameCmd.DOTACMD_C_ModifyPassword://628
-                    return (DotaMsgData.Req_ChangPass)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_ChangPass));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_ChangPass));
                 case (uint)DotaGameCmd.DOTACMD_C_BindingWX://631
-                    return (DotaMsgData.Req_BindWX)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_BindWX));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_BindWX));
                 case (uint)DotaGameCmd.DOTACMD_C_GetEnergyData://632
                 case (uint)DotaGameCmd.DOTACMD_C_UnlockForLevelReq://635
                 case (uint)DotaGameCmd.DOTACMD_C_ReloadKeyData://636
-                    return (DotaMsgData.Req_EnergyData)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_EnergyData));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_EnergyData));
                 case (uint)DotaGameCmd.DOTACMD_D_EnergyDataList://832
-                    return (DotaMsgData.Res_EnergyDataList)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_EnergyDataList));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_EnergyDataList));
                 case (uint)DotaGameCmd.DOTACMD_C_EnergyDataSet://633
-                    return (DotaMsgData.Req_EnergyDataSet)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_EnergyDataSet));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_EnergyDataSet));
                 case (uint)DotaGameCmd.DOTACMD_C_LoadLandLevel://634
-                    return (DotaMsgData.Req_LoadLandLevel)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_LoadLandLevel));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_LoadLandLevel));
                 case (uint)DotaGameCmd.DOTACMD_D_ChangeEnergyData://836
-                    return (DotaMsgData.SerialAndLadnEnergy)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.SerialAndLadnEnergy));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.SerialAndLadnEnergy));
                 case (uint)DotaGameCmd.DOTACMD_C_GetUserDataFromApi://638
                 case (uint)DotaGameCmd.DOTACMD_C_GetGuestInfoByApi://639
-                    return (DotaMsgData.Req_UserAPI)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_UserAPI));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_UserAPI));
                 case (uint)DotaGameCmd.DOTACMD_D_GetUserDataFromApi: //838
-                    return (DotaMsgData.Res_UserInfo)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_UserInfo));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Res_UserInfo));
                 case 646:
-                    return (DotaMsgData.Req_SetTim)pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_SetTim));
+                    return pSerializer.Deserialize(pStream, null, typeof(DotaMsgData.Req_SetTim));
             }
 
             return null;
