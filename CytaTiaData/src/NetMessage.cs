@@ -301,47 +301,47 @@ namespace CytaTia.Data
         //得到省份编号
         public static string getBeginNum(string get)
         {
-            string getProvence = "";
+            string beginNum = "";
             switch (get)
             {
-                case "北京市": getProvence = "10"; break;
-                case "天津市": getProvence = "11"; break;
-                case "河北省": getProvence = "12"; break;
-                case "山西省": getProvence = "13"; break;
-                case "内蒙古自治区": getProvence = "14"; break;
-                case "辽宁省": getProvence = "15"; break;
-                case "吉林省": getProvence = "16"; break;
-                case "黑龙江省": getProvence = "17"; break;
-                case "上海市": getProvence = "18"; break;
-                case "江苏省": getProvence = "19"; break;
-                case "浙江省": getProvence = "20"; break;
-                case "安徽省": getProvence = "21"; break;
-                case "福建省": getProvence = "22"; break;
-                case "江西省": getProvence = "23"; break;
-                case "山东省": getProvence = "24"; break;
-                case "河南省": getProvence = "25"; break;
-                case "湖北省": getProvence = "26"; break;
-                case "湖南省": getProvence = "27"; break;
-                case "广东省": getProvence = "28"; break;
-                case "广西省": getProvence = "29"; break;
-                case "海南省": getProvence = "30"; break;
-                case "重庆市": getProvence = "31"; break;
-                case "四川省": getProvence = "32"; break;
-                case "贵州省": getProvence = "33"; break;
-                case "云南省": getProvence = "34"; break;
-                case "西藏自治区": getProvence = "35"; break;
-                case "陕西省": getProvence = "36"; break;
-                case "青海省": getProvence = "37"; break;
-                case "甘肃省": getProvence = "38"; break;
-                case "宁夏回族自治区": getProvence = "39"; break;
-                case "新疆维吾尔自治区": getProvence = "40"; break;
-                case "香港": getProvence = "41"; break;
-                case "澳门": getProvence = "42"; break;
-                case "台湾": getProvence = "43"; break;
-                default: getProvence = "56"; break;
+                case "北京市": beginNum = "10"; break;
+                case "天津市": beginNum = "11"; break;
+                case "河北省": beginNum = "12"; break;
+                case "山西省": beginNum = "13"; break;
+                case "内蒙古自治区": beginNum = "14"; break;
+                case "辽宁省": beginNum = "15"; break;
+                case "吉林省": beginNum = "16"; break;
+                case "黑龙江省": beginNum = "17"; break;
+                case "上海市": beginNum = "18"; break;
+                case "江苏省": beginNum = "19"; break;
+                case "浙江省": beginNum = "20"; break;
+                case "安徽省": beginNum = "21"; break;
+                case "福建省": beginNum = "22"; break;
+                case "江西省": beginNum = "23"; break;
+                case "山东省": beginNum = "24"; break;
+                case "河南省": beginNum = "25"; break;
+                case "湖北省": beginNum = "26"; break;
+                case "湖南省": beginNum = "27"; break;
+                case "广东省": beginNum = "28"; break;
+                case "广西省": beginNum = "29"; break;
+                case "海南省": beginNum = "30"; break;
+                case "重庆市": beginNum = "31"; break;
+                case "四川省": beginNum = "32"; break;
+                case "贵州省": beginNum = "33"; break;
+                case "云南省": beginNum = "34"; break;
+                case "西藏自治区": beginNum = "35"; break;
+                case "陕西省": beginNum = "36"; break;
+                case "青海省": beginNum = "37"; break;
+                case "甘肃省": beginNum = "38"; break;
+                case "宁夏回族自治区": beginNum = "39"; break;
+                case "新疆维吾尔自治区": beginNum = "40"; break;
+                case "香港": beginNum = "41"; break;
+                case "澳门": beginNum = "42"; break;
+                case "台湾": beginNum = "43"; break;
+                default: beginNum = "56"; break;
             }
 
-            return getProvence;
+            return beginNum;
         }
     }
 }
